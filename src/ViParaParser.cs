@@ -16,22 +16,22 @@ namespace viParaAnalyser
         /// </summary>
         public string[] GetViPara(string path)
         {
-            List<string> re = new List<string>();
-            string re1 = InteropAssembly.LabVIEWExports.ViPraAna(path);
+            List<string> inputs = new List<string>();
+            string answer = InteropAssembly.LabVIEWExports.ViPraAna(path);
             // Splits on '\n' only, so a "\r\n" result leaves a trailing '\r' on each line, and
             // such lines are neither empty nor filtered.
-            var t = re1.Split('\n');
-            for(int ii=0;ii<t.Length;ii++)
+            var lines = answer.Split('\n');
+            for(int ii=0;ii<lines.Length;ii++)
             {
-                if (t[ii].Equals(""))
+                if (lines[ii].Equals(""))
                     continue;
                 // Any line containing the header text is dropped, not just the first.
-                if (t[ii].Contains("InputName:InputValue"))
+                if (lines[ii].Contains("InputName:InputValue"))
                     continue;
-                re.Add(t[ii]);
+                inputs.Add(lines[ii]);
             }
 
-            return re.ToArray();
+            return inputs.ToArray();
         }
     }
 }
